@@ -70,6 +70,65 @@ namespace Solredex.CC.SearchContact.SearchService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class AccountInfoModel {
+        
+        private string uSER_IDENTITYField;
+        
+        private bool sEXField;
+        
+        private System.Nullable<int> aREAField;
+        
+        private System.Nullable<int> cITYField;
+        
+        /// <remarks/>
+        public string USER_IDENTITY {
+            get {
+                return this.uSER_IDENTITYField;
+            }
+            set {
+                this.uSER_IDENTITYField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool SEX {
+            get {
+                return this.sEXField;
+            }
+            set {
+                this.sEXField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+        public System.Nullable<int> AREA {
+            get {
+                return this.aREAField;
+            }
+            set {
+                this.aREAField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+        public System.Nullable<int> CITY {
+            get {
+                return this.cITYField;
+            }
+            set {
+                this.cITYField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class UserInfoModel {
         
         private int iDField;
@@ -389,6 +448,12 @@ namespace Solredex.CC.SearchContact.SearchService {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="SearchUserServiceSoapBinding", Namespace="http://tempuri.org/")]
     public partial class SearchUserService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public SearchUserService() {
+            this.Url = global::Solredex.CC.SearchContact.Properties.Settings.Default.searchc_SearchService_SearchUserService;
+        }
+        
         /// <remarks/>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/")]
@@ -414,12 +479,12 @@ namespace Solredex.CC.SearchContact.SearchService {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/")]
         [return: System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("UserInfoModel", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public UserInfoModel[] SearchUser(SearchType type, string searchText, int pageSeize, int pageIndex) {
+        public UserInfoModel[] SearchUser(AccountInfoModel searchWhere, int pageIndex, out int totalPage, out int totalRecord) {
             object[] results = this.Invoke("SearchUser", new object[] {
-                        type,
-                        searchText,
-                        pageSeize,
+                        searchWhere,
                         pageIndex});
+            totalPage = ((int)(results[1]));
+            totalRecord = ((int)(results[2]));
             return ((UserInfoModel[])(results[0]));
         }
         
@@ -561,4 +626,99 @@ namespace Solredex.CC.SearchContact.SearchService {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     public delegate void UserLoginCompletedEventHandler(object sender, UserLoginCompletedEventArgs e);
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class AddFriendCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal AddFriendCardCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class AddUserGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal AddUserGroupCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class ChangeUserGroupNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal ChangeUserGroupNameCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class DeleteFriendCardCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal DeleteFriendCardCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class DeleteUserGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal DeleteUserGroupCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class GetFriendCardsListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetFriendCardsListCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class GetUserGroupByAccountIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal GetUserGroupByAccountIdCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class MoveUserToOtherGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal MoveUserToOtherGroupCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class SearchUserByIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SearchUserByIDCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class SearchUserByUserIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SearchUserByUserIdCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class SearchUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal SearchUserCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public partial class UserLoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        internal UserLoginCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
 }
