@@ -54,7 +54,7 @@ namespace Solredex.CC.SearchContact
         /// <summary>
         /// Adds the user held in Tag as a friend. Order matters: reject self, reject an existing
         /// non-blacklisted card, clear any blacklist entry, call the service, then write the local
-        /// store and the in-memory friend list.
+        /// store and the in-memory friend list. A failed add puts the blacklist entry back.
         /// </summary>
         private void bnt_AddUser_Click(object sender, RoutedEventArgs e)
         {
@@ -71,6 +71,7 @@ namespace Solredex.CC.SearchContact
             UserInfoDAL dal = new UserInfoDAL(Application.Current.Properties["DataBasePath"] + "\\info.db");
             CarteInfoModel db_model = dal.GetModel(model.ID);
             Solredex.CC.MainModel.UserInfoModel oldUserInfo = null;
+            FriedCarte blackCarte = null;
 
             if (db_model != null)
             {
@@ -100,15 +101,16 @@ namespace Solredex.CC.SearchContact
                         var tmp = AppStaticData.CurrentCarteList.First(m => m.Key == oldUserInfo.GroupID).Value; 
                         // First throws if the blacklist group holds no card with this AccountID,
                         // so the list and the store must agree before this runs.
-                        tmp.Remove(tmp.First(m => m.AccountID == model.ID));
+                        blackCarte = tmp.First(m => m.AccountID == model.ID);
+                        tmp.Remove(blackCarte);
                         dal.Delete(model.ID);
                     }
                 }
             
                 SearchUserService uservice = new SearchUserService();
                 int result = uservice.AddFriendCard(AppStaticData.CurrentUserInfo.ID, model.ID);
-                // Only a positive service result counts as success. Zero or negative shows the
-                // failure message.
+                // Only a positive service result counts as success. Zero or negative restores the
+                // blacklist entry and shows the failure message.
                 if (result > 0)
                 {
                     SearchService.UserInfoModel newUserInfo = uservice.SearchUserByID(model.ID);
@@ -178,6 +180,11 @@ namespace Solredex.CC.SearchContact
                 }
                 else
                 {
+                    if (blackCarte != null)
+                    {
+                        AppStaticData.CurrentCarteList.First(m => m.Key == oldUserInfo.GroupID).Value.Add(blackCarte);
+                        dal.Create(db_model);
+                    }
                     WarningWindow warning = new WarningWindow();
                     warning.Owner = Application.Current.MainWindow;
                     warning.SetWarningText("添加失败！");
