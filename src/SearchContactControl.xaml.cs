@@ -6,8 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 
 namespace Solredex.CC.SearchContact
 {
@@ -40,22 +38,22 @@ namespace Solredex.CC.SearchContact
             m_SelectType = 0;
             // The handler is attached before the province list is bound, so selecting the
             // placeholder on binding also fills the city box.
-            cbox_province.SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(cbox_province_SelectionChanged);
-            CombboxBind();
+            cbox_province.SelectionChanged += new SelectionChangedEventHandler(cbox_province_SelectionChanged);
+            ComboBoxBind();
         }
 
-        RegionDAL reginDal;
+        RegionDAL regionDal;
         #region 加载ComBox数据
 
         /// <summary>
         /// 加载Combobox
         /// </summary>
-        void CombboxBind()
+        void ComboBoxBind()
         {
             // Region data is read from Region.dll in the path stored under the
             // ApplicationExecutionPath application property.
-            reginDal = new RegionDAL(Application.Current.Properties["ApplicationExecutionPath"] + "\\Region.dll");
-            var list = reginDal.GetListArray("  LEVEL=0  ");
+            regionDal = new RegionDAL(Application.Current.Properties["ApplicationExecutionPath"] + "\\Region.dll");
+            var list = regionDal.GetListArray("  LEVEL=0  ");
             // A placeholder with a null id heads the list so "no province" can be chosen; its null
             // value is what clears the city list below.
             list.Insert(0, new RegionModel { REGION_ID = null, REGION_NAME = "==请选择==" });
@@ -71,7 +69,7 @@ namespace Solredex.CC.SearchContact
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void cbox_province_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        void cbox_province_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             try
             {
@@ -81,7 +79,7 @@ namespace Solredex.CC.SearchContact
                 {
                     // Quotes in the id are doubled because the value is placed inside a quoted
                     // filter string.
-                    var cityList = reginDal.GetListArray(" PARENT_ID='" + sel_value.Replace("'", "''") + "'  ");
+                    var cityList = regionDal.GetListArray(" PARENT_ID='" + sel_value.Replace("'", "''") + "'  ");
                     cityList.Insert(0, new RegionModel { REGION_ID = null, REGION_NAME = "==请选择==" });
                     cbox_city.SelectedValuePath = "REGION_ID";
                     cbox_city.DisplayMemberPath = "REGION_NAME";
@@ -115,7 +113,7 @@ namespace Solredex.CC.SearchContact
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void StackPanel_Click(object sender, RoutedEventArgs e)
+        private void bnt_SearchType_Click(object sender, RoutedEventArgs e)
         {
             var btn = sender as Button;
             // The button Tag decides the mode: "Accurate" is exact search by account, "Condition"
@@ -158,30 +156,30 @@ namespace Solredex.CC.SearchContact
                 // The button is disabled to prevent repeated searches; it stays disabled because
                 // this form is replaced by the result list.
                 bnt_Select.IsEnabled = false;
-                var searhWhere = new SearchService.AccountInfoModel();
+                var searchWhere = new SearchService.AccountInfoModel();
                 switch (m_SelectType)
                 {
                     case 0:
                         {
-                            searhWhere.USER_IDENTITY = txt_SelectValue.Text.Trim();
+                            searchWhere.USER_IDENTITY = txt_SelectValue.Text.Trim();
                             break;
                         }
                     case 1:
                         {
                             // The selected sex item's Tag string is turned into the bool sent as
                             // SEX, so "True" means woman.
-                            searhWhere.SEX = DigitalConvert.ToBool(DigitalConvert.ToString(((ComboBoxItem)cbox_sex.SelectedItem).Tag));
+                            searchWhere.SEX = DigitalConvert.ToBool(DigitalConvert.ToString(((ComboBoxItem)cbox_sex.SelectedItem).Tag));
                             // The placeholder's null id becomes a null AREA or CITY, which means
                             // no region limit.
-                            searhWhere.AREA = (int?)cbox_province.SelectedValue;
-                            searhWhere.CITY = (int?)cbox_city.SelectedValue;
+                            searchWhere.AREA = (int?)cbox_province.SelectedValue;
+                            searchWhere.CITY = (int?)cbox_city.SelectedValue;
                             break;
                         }
                     default:
                         break;
                 }
 
-                SearchUserEvent(searhWhere);
+                SearchUserEvent(searchWhere);
             }
         }
 
