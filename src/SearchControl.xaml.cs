@@ -36,7 +36,7 @@ namespace Solredex.CC.SearchContact
             listControl.searchWhere = searchWhere;
 
             // Return rebuilds a fresh search form, so earlier search inputs are not kept.
-            listControl.ActionReutun += new Action(ShowSearchControl);
+            listControl.ActionReturn += new Action(ShowSearchControl);
             // Replacing Content swaps the whole view; only one of the form or the result list is
             // shown at a time.
             this.Content = listControl;

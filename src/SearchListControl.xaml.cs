@@ -19,8 +19,8 @@ namespace Solredex.CC.SearchContact
             this.Loaded += new RoutedEventHandler(SearchListControl_Loaded);
             // Both storyboards are fetched once in the constructor so page clicks can start them
             // without a resource lookup each time; a missing key throws here.
-            m_Storyboard_UniformGridUnder = (Storyboard)this.FindResource("Storyboard_UniformGridUnder");
-            m_Storyboard_UniformGridOn = (Storyboard)this.FindResource("Storyboard_UniformGridOn");
+            m_Storyboard_UniformGridNext = (Storyboard)this.FindResource("Storyboard_UniformGridNext");
+            m_Storyboard_UniformGridPrevious = (Storyboard)this.FindResource("Storyboard_UniformGridPrevious");
         }
 
         /// <summary>
@@ -120,25 +120,25 @@ namespace Solredex.CC.SearchContact
             // Previous is disabled on page 1, so the page number cannot drop below 1.
             if (m_currentPage == 1)
             {
-                bnt_On.IsEnabled = false;
-                bnt_On.Background = (ImageBrush)this.Resources["PreviousIsEnterBrush"];
+                bnt_Previous.IsEnabled = false;
+                bnt_Previous.Background = (ImageBrush)this.Resources["PreviousIsEnterBrush"];
             }
             else
             {
-                bnt_On.Background = (ImageBrush)this.Resources["PreviousBrush"];
-                bnt_On.IsEnabled = true;
+                bnt_Previous.Background = (ImageBrush)this.Resources["PreviousBrush"];
+                bnt_Previous.IsEnabled = true;
             }
             // Next is disabled on the last page, and also when the service reports zero pages, for
             // example one page of 1 of 1 or an empty result with 0 pages.
             if (m_totalPage == 0 || m_totalPage == m_currentPage)
             {
-                bnt_Under.IsEnabled = false;
-                bnt_Under.Background = (ImageBrush)this.Resources["NextIsEnterBrush"];
+                bnt_Next.IsEnabled = false;
+                bnt_Next.Background = (ImageBrush)this.Resources["NextIsEnterBrush"];
             }
             else
             {
-                bnt_Under.IsEnabled = true;
-                bnt_Under.Background = (ImageBrush)this.Resources["NextBrush"];
+                bnt_Next.IsEnabled = true;
+                bnt_Next.Background = (ImageBrush)this.Resources["NextBrush"];
             }
         }
 
@@ -148,15 +148,15 @@ namespace Solredex.CC.SearchContact
         /// <summary>
         /// 返回搜索页面
         /// </summary>
-        public Action ActionReutun;
+        public Action ActionReturn;
         /// <summary>
         /// 菜单按钮点击返回搜索页面事件
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bnt_retutn_Click(object sender, RoutedEventArgs e)
+        private void bnt_Return_Click(object sender, RoutedEventArgs e)
         {
-            ActionReutun();
+            ActionReturn();
         }
 
         /// <summary>
@@ -164,30 +164,30 @@ namespace Solredex.CC.SearchContact
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bnt_On_Click(object sender, RoutedEventArgs e)
+        private void bnt_Previous_Click(object sender, RoutedEventArgs e)
         {
             // Relies on the button being disabled on page 1; the page is reloaded before the
             // slide-in animation starts.
             m_currentPage--;
             ShowData();
-            m_Storyboard_UniformGridOn.Begin();
+            m_Storyboard_UniformGridPrevious.Begin();
         }
 
-        private Storyboard m_Storyboard_UniformGridUnder;
-        private Storyboard m_Storyboard_UniformGridOn;
+        private Storyboard m_Storyboard_UniformGridNext;
+        private Storyboard m_Storyboard_UniformGridPrevious;
 
         /// <summary>
         /// 下一页
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bnt_Under_Click(object sender, RoutedEventArgs e)
+        private void bnt_Next_Click(object sender, RoutedEventArgs e)
         {
             // Relies on the button being disabled on the last page; the new page enters from the
             // right.
             m_currentPage++;
             ShowData();
-            m_Storyboard_UniformGridUnder.Begin();
+            m_Storyboard_UniformGridNext.Begin();
         }
         #endregion
 
