@@ -9,11 +9,9 @@ using Solredex.CC.MainService;
 using Solredex.CC.SearchContact.SearchService;
 using Solredex.CC.PromptAppWindow;
 using Solredex.CC.DigitalHelper;
-using Solredex.CC.ContactsManagerControl;
 using System.Net;
 using System.Linq;
 using Solredex.CC.CarteHelper;
-using System.IO;
 
 namespace Solredex.CC.SearchContact
 {
@@ -36,7 +34,7 @@ namespace Solredex.CC.SearchContact
             SearchUserService service = new SearchUserService();
             SearchService.UserInfoModel sourceModel = Tag as SearchService.UserInfoModel;
 
-            SearchService.UserInfoModel model = service.SearchUserByID(sourceModel.ID); ;
+            SearchService.UserInfoModel model = service.SearchUserByID(sourceModel.ID);
             UserInfoWindow w = new UserInfoWindow();
             if (model != null)
             {
@@ -70,15 +68,15 @@ namespace Solredex.CC.SearchContact
 
             UserInfoDAL dal = new UserInfoDAL(Application.Current.Properties["DataBasePath"] + "\\info.db");
             CarteInfoModel db_model = dal.GetModel(model.ID);
-            Solredex.CC.MainModel.UserInfoModel oldUserInfo = null;
+            MainModel.UserInfoModel oldUserInfo = null;
             FriedCarte blackCarte = null;
 
             if (db_model != null)
             {
-                oldUserInfo = (Solredex.CC.MainModel.UserInfoModel)Solredex.CC.DigitalHelper.P2PHelper.RetrieveObject(db_model.Carte);
+                oldUserInfo = (MainModel.UserInfoModel)P2PHelper.RetrieveObject(db_model.Carte);
                 // A cached card with a null GroupID or a positive GroupID counts as already a
                 // friend. Only a negative GroupID lets the add go on.
-                if ((oldUserInfo.GroupID == null || oldUserInfo.GroupID > 0))
+                if (oldUserInfo.GroupID == null || oldUserInfo.GroupID > 0)
                 {
                     WarningWindow warning = new WarningWindow();
                     warning.Owner = Application.Current.MainWindow;
@@ -98,11 +96,11 @@ namespace Solredex.CC.SearchContact
                     if (oldUserInfo.GroupID < 0)
                     {
                         //黑名单临时表，原黑名单移走
-                        var tmp = AppStaticData.CurrentCarteList.First(m => m.Key == oldUserInfo.GroupID).Value; 
+                        var blackGroup = AppStaticData.CurrentCarteList.First(m => m.Key == oldUserInfo.GroupID).Value;
                         // First throws if the blacklist group holds no card with this AccountID,
                         // so the list and the store must agree before this runs.
-                        blackCarte = tmp.First(m => m.AccountID == model.ID);
-                        tmp.Remove(blackCarte);
+                        blackCarte = blackGroup.First(m => m.AccountID == model.ID);
+                        blackGroup.Remove(blackCarte);
                         dal.Delete(model.ID);
                     }
                 }
@@ -114,7 +112,7 @@ namespace Solredex.CC.SearchContact
                 if (result > 0)
                 {
                     SearchService.UserInfoModel newUserInfo = uservice.SearchUserByID(model.ID);
-                    var newModel = (Solredex.CC.MainModel.UserInfoModel)Solredex.CC.DigitalHelper.Generic.copyObject2Vo(newUserInfo, new Solredex.CC.MainModel.UserInfoModel());
+                    var newModel = (MainModel.UserInfoModel)Generic.copyObject2Vo(newUserInfo, new MainModel.UserInfoModel());
                     // If the copy yields null, nothing is stored, no message is shown and the
                     // method returns silently.
                     if (newModel != null)
@@ -123,7 +121,7 @@ namespace Solredex.CC.SearchContact
                         // The default friend group is the list entry whose key has no value. First
                         // throws if no such entry exists.
                         var friends = AppStaticData.CurrentCarteList.First(m => !m.Key.HasValue);
-                        Solredex.CC.ContactsManagerControl.UserInfoControl userControl = new Solredex.CC.ContactsManagerControl.UserInfoControl();
+                        ContactsManagerControl.UserInfoControl userControl = new ContactsManagerControl.UserInfoControl();
                         ImageBrush imgBrush = newModel.SEX ? userControl.Resources["app_Avatar_WomenBrush"] as ImageBrush : userControl.Resources["app_Avatar_ManBrush"] as ImageBrush;
 
                         // Only a Login_state of 1 keeps the colour avatar. Any other state gets
@@ -153,7 +151,7 @@ namespace Solredex.CC.SearchContact
                             AccountID = newModel.ID,
                             GroupID = null,
                             RemotePoint = point,
-                            Login_state = model.Login_state == -1 ? Solredex.CC.Protocols.ActiveStatus.OffLine : model.Login_state,
+                            Login_state = model.Login_state == -1 ? Protocols.ActiveStatus.OffLine : model.Login_state,
                             RealName = newModel.REAL_NAME,
                             UserAccount = newModel.USER_IDENTITY,
                             UserInfoControl = userControl
@@ -198,7 +196,7 @@ namespace Solredex.CC.SearchContact
     /// One-way converter: true becomes "女" and false becomes "男". A non-bool value throws on the
     /// cast.
     /// </summary>
-    public class SexControl : System.Windows.Data.IValueConverter
+    public class SexControl : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
