@@ -1,9 +1,6 @@
-using Solredex.CC.AppResource.Properties;
 using Solredex.CC.DigitalHelper;
 using System.IO;
-using System.Web;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Input;
 
 namespace Solredex.CC.SearchContact
@@ -32,8 +29,8 @@ namespace Solredex.CC.SearchContact
             MemoryStream stream = new MemoryStream();
             // The logo is written into a memory stream so the helper can build the window icon
             // from it.
-            Solredex.CC.AppResource.Properties.Resources.Logo.Save(stream);
-            DigitalHelper.ImageConvert.SetWindowIcon(this, stream);
+            AppResource.Properties.Resources.Logo.Save(stream);
+            ImageConvert.SetWindowIcon(this, stream);
         }
 
         #region 窗口的操作
