@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -69,6 +70,7 @@ namespace Solredex.CC.SearchContact
             UserInfoDAL dal = new UserInfoDAL(Application.Current.Properties["DataBasePath"] + "\\info.db");
             CarteInfoModel db_model = dal.GetModel(model.ID);
             MainModel.UserInfoModel oldUserInfo = null;
+            List<FriedCarte> blackGroup = null;
             FriedCarte blackCarte = null;
 
             if (db_model != null)
@@ -96,7 +98,7 @@ namespace Solredex.CC.SearchContact
                     if (oldUserInfo.GroupID < 0)
                     {
                         //黑名单临时表，原黑名单移走
-                        var blackGroup = AppStaticData.CurrentCarteList.First(m => m.Key == oldUserInfo.GroupID).Value;
+                        blackGroup = AppStaticData.CurrentCarteList.First(m => m.Key == oldUserInfo.GroupID).Value;
                         // First throws if the blacklist group holds no card with this AccountID,
                         // so the list and the store must agree before this runs.
                         blackCarte = blackGroup.First(m => m.AccountID == model.ID);
@@ -180,7 +182,7 @@ namespace Solredex.CC.SearchContact
                 {
                     if (blackCarte != null)
                     {
-                        AppStaticData.CurrentCarteList.First(m => m.Key == oldUserInfo.GroupID).Value.Add(blackCarte);
+                        blackGroup.Add(blackCarte);
                         dal.Create(db_model);
                     }
                     WarningWindow warning = new WarningWindow();
